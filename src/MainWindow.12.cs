@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using QD_GUI.Class_Library;
 
 namespace QD_GUI
 {
