@@ -125,11 +125,14 @@ namespace QD_GUI
             }
             if (!string.IsNullOrEmpty(Properties.Settings.Default.SystemType))
             {
-                // Only these three exact lowercase values are passed on. Any other saved value is
-                // dropped silently and the tool picks its own.
+                // Only the exact lowercase values that the Options window saves (and "mac") are
+                // passed on. Any other saved value, "auto" among them, is dropped and the tool
+                // picks its own.
                 if ((Properties.Settings.Default.SystemType == "linux")
                     || (Properties.Settings.Default.SystemType == "windows")
-                    || (Properties.Settings.Default.SystemType == "mac"))
+                    || (Properties.Settings.Default.SystemType == "mac")
+                    || (Properties.Settings.Default.SystemType == "mac-ppc")
+                    || (Properties.Settings.Default.SystemType == "mac-x86"))
                 {
                     oArguments.Add("-s", Properties.Settings.Default.SystemType.ToString());
                 }

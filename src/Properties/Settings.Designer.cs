@@ -8,12 +8,18 @@ namespace QD_GUI.Properties {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
         public Settings() {
+            this.SettingsSaving += this.SettingsSavingEventHandler;
         }
         
         private void SettingChangingEventHandler(object sender, global::System.Configuration.SettingChangingEventArgs e) {
         }
         
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            // Mono's settings provider writes a setting that was never read, or that holds its
+            // default, as an empty value, so each one is given its value before the save.
+            foreach (global::System.Configuration.SettingsPropertyValue oValue in this.PropertyValues) {
+                oValue.PropertyValue = oValue.PropertyValue;
+            }
         }
         
         public static Settings Default {
@@ -22,7 +28,7 @@ namespace QD_GUI.Properties {
             }
         }
         
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("D:\\Documents and Settings\\jdoe\\My Documents\\tmp\\folding-node")]
         public string FahDirectory {
@@ -34,7 +40,7 @@ namespace QD_GUI.Properties {
             }
         }
         
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("D:\\Documents and Settings\\jdoe\\My Documents\\tmp\\folding-node\\qd-output.xml")]
         public string QueueDumpFile {
