@@ -1599,11 +1599,10 @@ namespace QD_GUI
 							}
 						else
 							{
-							// This branch switches on Server[0].Number, not Server[1]. When the
-							// second entry is empty, it therefore resets the label named by the
-							// first entry's number, and so can blank an address that was just
-							// written above.
-							switch (voQueueDump.Queue.Index[i].Server[0].Number)
+							// This branch runs only when Server[1].Number is null or empty, like the
+							// one for the first entry, so it leaves the labels that the first entry
+							// filled alone.
+							switch (voQueueDump.Queue.Index[i].Server[1].Number)
 								{
 								case "1":
 									{
