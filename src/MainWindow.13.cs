@@ -1599,9 +1599,9 @@ namespace QD_GUI
 							}
 						else
 							{
-							// This branch runs only when Server[1].Number is null or empty, like the
-							// one for the first entry, so it leaves the labels that the first entry
-							// filled alone.
+							// This branch runs only when Server[1].Number is null or empty, so only
+							// the "" case can match here. It resets the Server 2 label alone: the
+							// first entry's branch above has already set or reset Server 1.
 							switch (voQueueDump.Queue.Index[i].Server[1].Number)
 								{
 								case "1":
@@ -1724,61 +1724,51 @@ namespace QD_GUI
 										{
 										case 0:
 											{
-											this.lblIndex0GeneralServer1Value.Text = "n/a";
 											this.lblIndex0GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 1:
 											{
-											this.lblIndex1GeneralServer1Value.Text = "n/a";
 											this.lblIndex1GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 2:
 											{
-											this.lblIndex2GeneralServer1Value.Text = "n/a";
 											this.lblIndex2GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 3:
 											{
-											this.lblIndex3GeneralServer1Value.Text = "n/a";
 											this.lblIndex3GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 4:
 											{
-											this.lblIndex4GeneralServer1Value.Text = "n/a";
 											this.lblIndex4GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 5:
 											{
-											this.lblIndex5GeneralServer1Value.Text = "n/a";
 											this.lblIndex5GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 6:
 											{
-											this.lblIndex6GeneralServer1Value.Text = "n/a";
 											this.lblIndex6GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 7:
 											{
-											this.lblIndex7GeneralServer1Value.Text = "n/a";
 											this.lblIndex7GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 8:
 											{
-											this.lblIndex8GeneralServer1Value.Text = "n/a";
 											this.lblIndex8GeneralServer2Value.Text = "n/a";
 											break;
 											}
 										case 9:
 											{
-											this.lblIndex9GeneralServer1Value.Text = "n/a";
 											this.lblIndex9GeneralServer2Value.Text = "n/a";
 											break;
 											}

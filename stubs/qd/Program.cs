@@ -16,52 +16,6 @@ namespace QdStandIn
         const string Date = "14 December 2026";
         const string FunctionalRevision = "065";
         const string QueueFileName = "queue.txt";
-        // The report's document type, written into each report so that a validating reader can check it.
-        const string DocumentType = @"
-<!ELEMENT queue_dump (qd, notice*, queue?, error?)>
-<!ELEMENT qd (date, functional_revision, qdinfo?)>
-<!ELEMENT queue (version?, system_type?, current_index?, index*, results_successfully_sent,
-  download_rate?, upload_rate?, performance_fraction?, pph, ppd, ppw, ppy)>
-<!ELEMENT index (number, status, server*, project_number?, project_name?, folding?, genome?,
-  points?, points_per_hour?, progress?, progress_rate?, issue_timestamp?, begin_timestamp?,
-  end_timestamp?, expect_timestamp?, due_timestamp?, expire_timestamp?, deadline?,
-  preferred_timestamp?, preferred_deadline?, core?, cpu?, os?, smp_cores?, tag?, passkey?, flops?,
-  megaflops?, memory?, assignment_info?, collection_server?, download_timestamp?, upload_failures?,
-  packet_size_limit?, qgen?, username?, team?, id?, machine_id?, work_unit?)>
-<!ELEMENT server (number, address?)>
-<!ELEMENT folding (run?, clone?, generation?, benchmark?, misc?, other?)>
-<!ELEMENT genome (unit?, benchmark?, misc?, other?)>
-<!ELEMENT core (url?, version?)>
-<!ELEMENT cpu (cosm_type?, cosm_subtype?, name?)>
-<!ELEMENT os (cosm_type?, cosm_subtype?, name?)>
-<!ELEMENT assignment_info (byte_order?, timestamp?, checksum?)>
-<!ELEMENT work_unit (file?, size?, type?)>
-<!ELEMENT download_rate (speed, units?)>
-<!ELEMENT upload_rate (speed, units?)>
-<!ELEMENT performance_fraction (fraction, units?)>
-<!ELEMENT date (#PCDATA)> <!ELEMENT functional_revision (#PCDATA)> <!ELEMENT qdinfo (#PCDATA)>
-<!ELEMENT notice (#PCDATA)> <!ELEMENT error (#PCDATA)> <!ELEMENT version (#PCDATA)>
-<!ELEMENT system_type (#PCDATA)> <!ELEMENT current_index (#PCDATA)> <!ELEMENT number (#PCDATA)>
-<!ELEMENT status (#PCDATA)> <!ELEMENT address (#PCDATA)> <!ELEMENT project_number (#PCDATA)>
-<!ELEMENT project_name (#PCDATA)> <!ELEMENT run (#PCDATA)> <!ELEMENT clone (#PCDATA)>
-<!ELEMENT generation (#PCDATA)> <!ELEMENT benchmark (#PCDATA)> <!ELEMENT misc (#PCDATA)>
-<!ELEMENT other (#PCDATA)> <!ELEMENT unit (#PCDATA)> <!ELEMENT points (#PCDATA)>
-<!ELEMENT points_per_hour (#PCDATA)> <!ELEMENT progress (#PCDATA)> <!ELEMENT progress_rate (#PCDATA)>
-<!ELEMENT issue_timestamp (#PCDATA)> <!ELEMENT begin_timestamp (#PCDATA)> <!ELEMENT end_timestamp (#PCDATA)>
-<!ELEMENT expect_timestamp (#PCDATA)> <!ELEMENT due_timestamp (#PCDATA)> <!ELEMENT expire_timestamp (#PCDATA)>
-<!ELEMENT deadline (#PCDATA)> <!ELEMENT preferred_timestamp (#PCDATA)> <!ELEMENT preferred_deadline (#PCDATA)>
-<!ELEMENT url (#PCDATA)> <!ELEMENT cosm_type (#PCDATA)> <!ELEMENT cosm_subtype (#PCDATA)>
-<!ELEMENT name (#PCDATA)> <!ELEMENT smp_cores (#PCDATA)> <!ELEMENT tag (#PCDATA)> <!ELEMENT passkey (#PCDATA)>
-<!ELEMENT flops (#PCDATA)> <!ELEMENT megaflops (#PCDATA)> <!ELEMENT memory (#PCDATA)>
-<!ELEMENT byte_order (#PCDATA)> <!ELEMENT timestamp (#PCDATA)> <!ELEMENT checksum (#PCDATA)>
-<!ELEMENT collection_server (#PCDATA)> <!ELEMENT download_timestamp (#PCDATA)>
-<!ELEMENT upload_failures (#PCDATA)> <!ELEMENT packet_size_limit (#PCDATA)> <!ELEMENT qgen (#PCDATA)>
-<!ELEMENT username (#PCDATA)> <!ELEMENT team (#PCDATA)> <!ELEMENT id (#PCDATA)> <!ELEMENT machine_id (#PCDATA)>
-<!ELEMENT file (#PCDATA)> <!ELEMENT size (#PCDATA)> <!ELEMENT type (#PCDATA)>
-<!ELEMENT results_successfully_sent (#PCDATA)> <!ELEMENT speed (#PCDATA)> <!ELEMENT units (#PCDATA)>
-<!ELEMENT fraction (#PCDATA)> <!ELEMENT pph (#PCDATA)> <!ELEMENT ppd (#PCDATA)> <!ELEMENT ppw (#PCDATA)>
-<!ELEMENT ppy (#PCDATA)>
-";
         static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
@@ -89,7 +43,11 @@ namespace QdStandIn
             XmlWriterSettings oSettings = new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) };
             using (XmlWriter w = XmlWriter.Create(Console.OpenStandardOutput(), oSettings))
             {
-                w.WriteDocType("queue_dump", null, null, DocumentType);
+                // The report's document type goes into each report, so that a validating reader can check it.
+                using (StreamReader oDocumentType = new StreamReader(typeof(Program).Assembly.GetManifestResourceStream("queue_dump.dtd")))
+                {
+                    w.WriteDocType("queue_dump", null, null, "\n" + oDocumentType.ReadToEnd());
+                }
                 w.WriteStartElement("queue_dump");
                 string sError = WriteQD(w);
                 if (sError == null && !bVersionOnly)

@@ -22,6 +22,21 @@ namespace QD_GUI.Tests
             return Find(voForm, vsName).Text;
         }
 
+        /// <summary>Whether the control shows: the form is shown and the control's tab selected first.</summary>
+        public static bool Shows(Form voForm, string vsName)
+        {
+            voForm.Show();
+            Control oControl = Find(voForm, vsName);
+            for (Control oParent = oControl; oParent != null; oParent = oParent.Parent)
+            {
+                if (oParent is TabPage)
+                {
+                    ((TabControl)oParent.Parent).SelectedTab = (TabPage)oParent;
+                }
+            }
+            return oControl.Visible;
+        }
+
         public static void Handle(object voTarget, string vsHandler)
         {
             voTarget.GetType().GetMethod(vsHandler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
@@ -33,6 +48,15 @@ namespace QD_GUI.Tests
             string sDirectory = Path.Combine(Path.GetTempPath(), "qd-gui-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(sDirectory);
             return sDirectory;
+        }
+
+        /// <summary>Writes a report with the stand-in's document type around the given queue_dump element.</summary>
+        public static string WriteReport(string vsQueueDump)
+        {
+            string sFile = Path.Combine(NewDirectory(), "report.xml");
+            string sDocumentType = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "queue_dump.dtd"));
+            File.WriteAllText(sFile, "<?xml version=\"1.0\"?>\n<!DOCTYPE queue_dump [\n" + sDocumentType + "]>\n" + vsQueueDump);
+            return sFile;
         }
 
         /// <summary>Points the settings at the stand-in and a qdinfo.dat with the given fr line.</summary>
