@@ -10,7 +10,7 @@ namespace QD_GUI.Tests
     /// <summary>Drives forms as the program joins them: handlers by name, controls by Name.</summary>
     static class TestSupport
     {
-        public static readonly string QD = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "qd.exe");
+        public static readonly string StandIn = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "qd.exe");
 
         public static Control Find(Form voForm, string vsName)
         {
@@ -64,7 +64,7 @@ namespace QD_GUI.Tests
         {
             string sInfoFile = Path.Combine(NewDirectory(), "qdinfo.dat");
             File.WriteAllText(sInfoFile, "12 March 2009 (tests)\n" + vsFunctionalRevisionLine + "\n");
-            Settings.Default.qd_FileName = QD;
+            Settings.Default.qd_FileName = StandIn;
             Settings.Default.qdinfo_FileName = sInfoFile;
             Settings.Default.OnlyParseQueue = false;
             Settings.Default.SystemType = "auto";
