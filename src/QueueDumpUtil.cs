@@ -252,7 +252,7 @@ namespace QD_GUI
             return sb.ToString();
         }
         /// <summary>
-        /// Only the seven known switches are emitted, in the dictionary's enumeration order.
+        /// Only the eight known switches are emitted, in the dictionary's enumeration order.
         /// Unknown keys are ignored, and flag switches ignore their value.
         /// </summary>
         public string RunWithArguments(Dictionary<string, string> voArguments)
@@ -263,6 +263,7 @@ namespace QD_GUI
                 switch (oArgument)
                 {
                     case "-p":
+                    case "-v":
                         sb.AppendFormat(" {0}", oArgument);
                         break;
                     case "-f":
