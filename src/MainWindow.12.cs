@@ -155,8 +155,8 @@ namespace QD_GUI
 			
 			//Run QueueDump
 			oQDUtil.FahDirectory = this.txtFahDirectory.Text;
-			string sError = oQDUtil.Run();
-			if(!string.IsNullOrEmpty(sError))
+			string sOutput = oQDUtil.Run();
+			if(!string.IsNullOrEmpty(sOutput))
 			{
 				bool bSuccess = false;
 				
