@@ -308,21 +308,17 @@ namespace QD_GUI
         }
     }
 
-    /// <summary>
-    /// The Unit value is kept as a string like the other fields, even though its backing field name
-    /// suggests an integer.
-    /// </summary>
     public class Genome
     {
-        string iUnit = "";
+        string sUnit = "";
         string sBenchmark = "";
         string sMisc = "";
         string sOther = "";
 
         public string Unit
         {
-            get { return iUnit; }
-            set { iUnit = value; }
+            get { return sUnit; }
+            set { sUnit = value; }
         }
 
         public string Benchmark
