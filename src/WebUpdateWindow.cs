@@ -26,7 +26,7 @@ namespace QD_GUI
 		#region "Other, visual"
 		private Button btnCheckNow;
 		private Label lblSpacing1;
-		private Label label1;
+		private Label lblSpacing2;
 		private Label lblDownloadStatus;
 		#endregion
 
@@ -53,7 +53,7 @@ namespace QD_GUI
             this.lblStatusValue = new System.Windows.Forms.Label();
             this.btnCheckNow = new System.Windows.Forms.Button();
             this.lblSpacing1 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblSpacing2 = new System.Windows.Forms.Label();
             this.lblDownloadStatus = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
@@ -130,14 +130,14 @@ namespace QD_GUI
             this.lblSpacing1.TabIndex = 7;
             this.lblSpacing1.Text = "              ";
             // 
-            // label1
+            // lblSpacing2
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 65);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(49, 13);
-            this.label1.TabIndex = 8;
-            this.label1.Text = "              ";
+            this.lblSpacing2.AutoSize = true;
+            this.lblSpacing2.Location = new System.Drawing.Point(12, 65);
+            this.lblSpacing2.Name = "lblSpacing2";
+            this.lblSpacing2.Size = new System.Drawing.Size(49, 13);
+            this.lblSpacing2.TabIndex = 8;
+            this.lblSpacing2.Text = "              ";
             // 
             // lblDownloadStatus
             // 
@@ -153,7 +153,7 @@ namespace QD_GUI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(552, 283);
             this.Controls.Add(this.lblDownloadStatus);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblSpacing2);
             this.Controls.Add(this.lblSpacing1);
             this.Controls.Add(this.btnCheckNow);
             this.Controls.Add(this.lblStatusValue);
