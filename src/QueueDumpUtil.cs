@@ -134,7 +134,7 @@ namespace QD_GUI
                     || (Properties.Settings.Default.SystemType == "mac-ppc")
                     || (Properties.Settings.Default.SystemType == "mac-x86"))
                 {
-                    oArguments.Add("-s", Properties.Settings.Default.SystemType.ToString());
+                    oArguments.Add("-s", Properties.Settings.Default.SystemType);
                 }
             }
             if (!string.IsNullOrEmpty(Properties.Settings.Default.OverrideTimeZone))

@@ -321,13 +321,13 @@ namespace QD_GUI
 
             for(int i = 0 ; i < oToDownload.Count; i++)
             {
-                if ((oToDownload[i].ToString() == "qdinfo") && (!string.IsNullOrEmpty(Settings.Default.qdinfo_LastModified)))
+                if ((oToDownload[i] == "qdinfo") && (!string.IsNullOrEmpty(Settings.Default.qdinfo_LastModified)))
                     sLastModified = Settings.Default.qdinfo_LastModified;
 
-                if ((oToDownload[i].ToString() == "qd") && (!string.IsNullOrEmpty(Settings.Default.qd_LastModified)))
+                if ((oToDownload[i] == "qd") && (!string.IsNullOrEmpty(Settings.Default.qd_LastModified)))
                     sLastModified = Settings.Default.qd_LastModified;
 
-                DownloadFile(oToDownload[i].ToString(), sLastModified);
+                DownloadFile(oToDownload[i], sLastModified);
 
                 // allow me to read the checked update was completed
                 System.Threading.Thread.Sleep(iHalfSecond);

@@ -92,7 +92,7 @@ namespace QD_GUI
                 switch (voXmlReader.NodeType)
                 {
                     case XmlNodeType.Element:
-                        Debug.WriteLine("Element:" + voXmlReader.Name.ToString());
+                        Debug.WriteLine("Element:" + voXmlReader.Name);
                         // The parent is updated only when the previous element can hold children.
                         // After a leaf closes, the parent stays as it was, so sibling leaves keep
                         // the same parent.
@@ -124,7 +124,7 @@ namespace QD_GUI
                         }
                         break;
                     case XmlNodeType.Text:
-                        Debug.WriteLine("Text:" + voXmlReader.Value.ToString());
+                        Debug.WriteLine("Text:" + voXmlReader.Value);
                         switch (sElement)
                         {
                             // qd
@@ -196,8 +196,7 @@ namespace QD_GUI
                                 // 0 to 9 fit the ten slots.
                                 if (sParentElement == "index")
                                 {
-                                    int iNumber = Convert.ToInt32(voXmlReader.Value);
-                                    iIndex = iNumber;
+                                    iIndex = Convert.ToInt32(voXmlReader.Value);
                                     roQueueDump.Queue.Index[iIndex].Number = voXmlReader.Value;
                                 }
                                 else
