@@ -30,7 +30,6 @@ namespace QD_GUI
 			for(int i=0;i<=9;i++)
 			{
 				TableLayoutPanel tlp = new TableLayoutPanel();
-				System.Windows.Forms.Control.ControlCollection col = new Control.ControlCollection(this.Owner);
 				
 				switch(i)
 				{
@@ -92,7 +91,6 @@ namespace QD_GUI
 			for(int i=0;i<=9;i++)
 			{
 				TableLayoutPanel tlp = new TableLayoutPanel();
-				System.Windows.Forms.Control.ControlCollection col = new Control.ControlCollection(this.Owner);
 				
 				switch(i)
 				{
@@ -281,11 +279,10 @@ namespace QD_GUI
 			if(this.txtQueueDumpFile.Text.Length > 0)
 			{
 				int nLastBackSlash = this.txtQueueDumpFile.Text.LastIndexOf("\\");
-				// Keeps everything before the last backslash. For "C:\data\qd.xml" the index is 7
-				// and the length 14, so this is 14 - (14 - 7) = 7, giving "C:\data" and the file
-				// name "qd.xml". With no backslash the index is -1, so the folder is empty and the
-				// whole text becomes the file name.
-				int nLength = Math.Max(0, this.txtQueueDumpFile.Text.Length - (this.txtQueueDumpFile.Text.Length - nLastBackSlash));
+				// Keeps everything before the last backslash. For "C:\data\qd.xml" the index is 7,
+				// giving "C:\data" and the file name "qd.xml". With no backslash the index is -1, so
+				// the folder is empty and the whole text becomes the file name.
+				int nLength = Math.Max(0, nLastBackSlash);
 				string sNewFolder = this.txtQueueDumpFile.Text.Substring(0, nLength);
 				string sFileName = this.txtQueueDumpFile.Text.Substring(nLastBackSlash +1);
 				

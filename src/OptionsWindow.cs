@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
@@ -222,14 +221,10 @@ namespace QD_GUI
                 // "C:\tools\qd.exe" the index is 8, giving path "C:\tools" and file "qd.exe".
                 int pathLastIndex = txtQDPath.Text.LastIndexOf(@"\");
 
-                // This works out to pathLastIndex itself, since Length - (Length - i) == i.
-                int truncatingIndex =
-                    txtQDPath.Text.Length - (txtQDPath.Text.Length - pathLastIndex);
-
                 // With no backslash the index is -1, so the folder stays at the C:\ default and
                 // the whole text is used as the file name.
                 string path = pathLastIndex >= 0
-                    ? txtQDPath.Text.Substring(0, truncatingIndex)
+                    ? txtQDPath.Text.Substring(0, pathLastIndex)
                     : ofdQD.InitialDirectory;
                 string file = txtQDPath.Text.Substring(pathLastIndex + 1);
 
@@ -265,13 +260,10 @@ namespace QD_GUI
                 // path "D:\data" and file "qdinfo.dat".
                 int pathLastIndex = txtQDInfoPath.Text.LastIndexOf(@"\");
 
-                int truncatingIndex =
-                    txtQDInfoPath.Text.Length - (txtQDInfoPath.Text.Length - pathLastIndex);
-
                 // With no backslash the index is -1, so the folder stays at the C:\ default and
                 // the whole text becomes the file name.
                 string path = pathLastIndex >= 0
-                    ? txtQDInfoPath.Text.Substring(0, truncatingIndex)
+                    ? txtQDInfoPath.Text.Substring(0, pathLastIndex)
                     : ofdQDInfo.InitialDirectory;
                 string file = txtQDInfoPath.Text.Substring(pathLastIndex + 1);
 
@@ -305,9 +297,7 @@ namespace QD_GUI
                 string pattern = @"^(\+|-)\d{4}$";
                 if (!Regex.IsMatch(txtOverrideTimeZone.Text, pattern))
                 {
-                    StringBuilder buildl = new StringBuilder();
-                    buildl.Append("Error: Invalid time zone override format!\r\n");
-                    MessageBox.Show(buildl.ToString());
+                    MessageBox.Show("Error: Invalid time zone override format!\r\n");
                     // Focus goes back to the box so the user can correct the value. Leaving it
                     // again shows the message again.
                     txtOverrideTimeZone.Focus();
